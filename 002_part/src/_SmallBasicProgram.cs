@@ -2,8 +2,7 @@ internal sealed class _SmallBasicProgram
 {
     private static Microsoft.SmallBasic.Library.Primitive subject;
     internal static void _Main() {
-        Microsoft.SmallBasic.Library.Internal.
-        SmallBasicApplication.BeginProgram();
+        Microsoft.SmallBasic.Library.Internal.SmallBasicApplication.BeginProgram();
         // Moving the cursor down ten rows before writing places the prompt partway down the text
         // window instead of on its first line.
         Microsoft.SmallBasic.Library.TextWindow.CursorTop = 10;
@@ -15,8 +14,7 @@ internal sealed class _SmallBasicProgram
         // Pausing keeps the answer on screen until a key is pressed, so the window does not close
         // right after printing.
         Microsoft.SmallBasic.Library.TextWindow.PauseIfVisible();
-        Microsoft.SmallBasic.Library.Internal.SmallBasicApplication.
-        EndProgram();
+        Microsoft.SmallBasic.Library.Internal.SmallBasicApplication.EndProgram();
     }
     public _SmallBasicProgram() {
     }
